@@ -6,16 +6,14 @@ using System.Reflection;
 // member that it stands for, in the order the enum declares them; an argument that stands for none
 // is reported, and the run exits 1.
 foreach (var arg in args) {
-  var names = int.TryParse(arg, out var number)
-    ? typeof(CMD_GAME).GetFields(BindingFlags.Public | BindingFlags.Static)
-        .Where(field => (int)field.GetValue(null) == number).Select(field => field.Name).ToArray()
-    : Enum.IsDefined(typeof(CMD_GAME), arg) ? new[] { arg } : new string[0];
-  if (names.Length == 0) {
+  var fields = typeof(CMD_GAME).GetFields(BindingFlags.Public | BindingFlags.Static)
+    .Where(field => field.Name == arg || int.TryParse(arg, out var number) && (int)field.GetValue(null) == number).ToArray();
+  if (fields.Length == 0) {
     Console.WriteLine($"{arg} is no CMD_GAME code");
     return 1;
   }
-  foreach (var name in names) {
-    Console.WriteLine($"{(int)Enum.Parse<CMD_GAME>(name)} {name}");
+  foreach (var field in fields) {
+    Console.WriteLine($"{(int)field.GetValue(null)} {field.Name}");
   }
 }
 return 0;
