@@ -6,7 +6,6 @@ public class CMD_GAMETests {
   [Fact]
   public void MembersTurnIntoWireNumbersAndBack() {
     Assert.Equal(51001, (int)CMD_GAME.SUB_G_WORLD_CHAT);
-    Assert.True(Enum.IsDefined(typeof(CMD_GAME), 170004));
     Assert.Equal(CMD_GAME.SUB_G_TITLE_TO_TIME, (CMD_GAME)170004);
     Assert.Equal(CMD_GAME.SUB_G_WORLD_CHAT, Enum.Parse<CMD_GAME>("SUB_G_WORLD_CHAT"));
     Assert.False(Enum.IsDefined(typeof(CMD_GAME), 32800));
